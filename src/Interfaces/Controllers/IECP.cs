@@ -1,0 +1,10 @@
+using BellaTo.Requests.ECP;
+using BellaTo.Responses.ECP;
+
+namespace BellaTo.Interfaces.Controllers
+{
+    public interface IECP
+    {
+        ResponseGetFPDescriptions GetFPDescriptions(RequestGetFPDescriptions request);
+    }
+}

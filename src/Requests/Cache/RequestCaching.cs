@@ -1,0 +1,12 @@
+using ServerParameter.SM;
+
+namespace BellaTo.Requests.Cache
+{
+    public class RequestCaching
+    {
+        /// <summary>
+        /// The only field sent by the cache status checks in ICache.
+        /// </summary>
+        public string Key { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+using BellaTo.UMKB;
+
+namespace BellaTo.Responses.User
+{
+    public class ResponseResetPassword
+    {
+        public string AuthKey { get; set; }
+        public Alert Alert { get; set; }
+    }
+}
