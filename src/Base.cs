@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using BellaTo.Models;
 using System;
 
 namespace BellaTo

@@ -17,6 +17,6 @@ namespace BellaTo.Responses
         /// <summary>
         /// Null when the request omits it.
         /// </summary>
-        public List<FieldsGARDELIA> modeling { get; set; }
+        public List<FieldsUMKB> modeling { get; set; }
     }
 }

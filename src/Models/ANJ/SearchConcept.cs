@@ -1,5 +1,3 @@
-using ServerParameter.Classifs;
-
 namespace BellaTo.Models.ANJ
 {
     public class SearchConcept

@@ -1,5 +1,3 @@
-using ServerParameter.SM;
-
 namespace BellaTo.Requests.Cache
 {
     public class RequestCaching

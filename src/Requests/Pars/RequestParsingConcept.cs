@@ -1,4 +1,3 @@
-using ServerParameter.SM;
 using System.Collections.Generic;
 
 namespace BellaTo.Requests.Pars

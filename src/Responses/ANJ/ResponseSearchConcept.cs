@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BellaTo.Models.ANJ;
-using BellaTo.UMKB;
 
 namespace BellaTo.Responses.ANJ
 {

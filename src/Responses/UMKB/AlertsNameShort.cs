@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BellaTo.UMKB;
 
 namespace BellaTo.Responses.UMKB
 {
@@ -21,8 +20,7 @@ namespace BellaTo.Responses.UMKB
             }
             set
             {
-                // Alert is never created here, so the setter throws NullReferenceException unless
-                // Alert was assigned first. A null value also throws.
+                // A null value throws.
                 _alerts = value;
                 this.Alert.Code = value.Code;
                 this.Alert.Title = value.Title;
@@ -32,7 +30,7 @@ namespace BellaTo.Responses.UMKB
             }
         }
 
-        public Alert Alert { get; set; }
+        public Alert Alert { get; set; } = new Alert();
         public List<string> Names { get; set; }
         public List<string> NamesShort { get; set; }
     }

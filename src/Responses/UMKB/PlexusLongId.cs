@@ -7,7 +7,9 @@ namespace BellaTo.Responses.UMKB
     /// </summary>
     public class PlexusLongId
     {
-        public Alert? alerts { get; set; }
+        [Obsolete("IDE1006 Нарушение правила именования. Используйте Alert", true)]
+        public Alert? alerts { get => Alert; set => Alert = value; }
+        public Alert? Alert { get; set; }
         public List<PlexLongId>? graph { get; set; }
         /// <summary>
         /// Maps long ids to their names.

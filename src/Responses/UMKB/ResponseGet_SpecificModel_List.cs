@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BellaTo.Models;
 using BellaTo.Models.ANJ;
-using BellaTo.UMKB;
 
 namespace BellaTo.Responses.UMKB
 {
@@ -10,8 +9,8 @@ namespace BellaTo.Responses.UMKB
     {
         [Obsolete("Для временой совместимости в рамках JSON добавлены свойства как у Alert.", true)]
         public List<Alert> alerts { get { return _alerts; } set { _alerts = value; if (value != null && value.Count > 0) { this.Alert.Code = value[0].Code; this.Alert.Title = value[0].Title; this.Alert.Message = value[0].Message; this.Alert.Level = value[0].Level; this.Alert.Sticky = value[0].Sticky; } else { this.Alert.Code = string.Empty; this.Alert.Title = string.Empty; this.Alert.Message = string.Empty; this.Alert.Level = string.Empty; this.Alert.Sticky = false; } } }
-        private List<Alert> _alerts = new List<Alert>();
-        public Alert Alert { get; set; }
+        private List<Alert> _alerts;
+        public Alert Alert { get; set; } = new Alert();
         /// <summary>
         /// The outer list probably holds one inner list per query in the batch. It starts empty and
         /// is never null.
@@ -23,8 +22,8 @@ namespace BellaTo.Responses.UMKB
     {
         [Obsolete("Для временой совместимости в рамках JSON добавлены свойства как у Alert.", true)]
         public List<Alert> alerts { get { return _alerts; } set { _alerts = value; if (value != null && value.Count > 0) { this.Alert.Code = value[0].Code; this.Alert.Title = value[0].Title; this.Alert.Message = value[0].Message; this.Alert.Level = value[0].Level; this.Alert.Sticky = value[0].Sticky; } else { this.Alert.Code = string.Empty; this.Alert.Title = string.Empty; this.Alert.Message = string.Empty; this.Alert.Level = string.Empty; this.Alert.Sticky = false; } } }
-        private List<Alert> _alerts = new List<Alert>();
-        public Alert Alert { get; set; }
+        private List<Alert> _alerts;
+        public Alert Alert { get; set; } = new Alert();
         public List<List<FieldsDate>> Result { get; set; } = new List<List<FieldsDate>>();
     }
 
@@ -32,8 +31,8 @@ namespace BellaTo.Responses.UMKB
     {
         [Obsolete("Для временой совместимости в рамках JSON добавлены свойства как у Alert.", true)]
         public List<Alert> alerts { get { return _alerts; } set { _alerts = value; if (value != null && value.Count > 0) { this.Alert.Code = value[0].Code; this.Alert.Title = value[0].Title; this.Alert.Message = value[0].Message; this.Alert.Level = value[0].Level; this.Alert.Sticky = value[0].Sticky; } else { this.Alert.Code = string.Empty; this.Alert.Title = string.Empty; this.Alert.Message = string.Empty; this.Alert.Level = string.Empty; this.Alert.Sticky = false; } } }
-        private List<Alert> _alerts = new List<Alert>();
-        public Alert Alert { get; set; }
+        private List<Alert> _alerts;
+        public Alert Alert { get; set; } = new Alert();
         public List<List<FieldsDouble>> FieldsValues { get; set; } = new List<List<FieldsDouble>>();
     }
 
@@ -41,8 +40,8 @@ namespace BellaTo.Responses.UMKB
     {
         [Obsolete("Для временой совместимости в рамках JSON добавлены свойства как у Alert.", true)]
         public List<Alert> alerts { get { return _alerts; } set { _alerts = value; if (value != null && value.Count > 0) { this.Alert.Code = value[0].Code; this.Alert.Title = value[0].Title; this.Alert.Message = value[0].Message; this.Alert.Level = value[0].Level; this.Alert.Sticky = value[0].Sticky; } else { this.Alert.Code = string.Empty; this.Alert.Title = string.Empty; this.Alert.Message = string.Empty; this.Alert.Level = string.Empty; this.Alert.Sticky = false; } } }
-        private List<Alert> _alerts = new List<Alert>();
-        public Alert Alert { get; set; }
+        private List<Alert> _alerts;
+        public Alert Alert { get; set; } = new Alert();
         public List<List<FieldsFile>> Result { get; set; } = new List<List<FieldsFile>>();
     }
 
@@ -50,8 +49,8 @@ namespace BellaTo.Responses.UMKB
     {
         [Obsolete("Для временой совместимости в рамках JSON добавлены свойства как у Alert.", true)]
         public List<Alert> alerts { get { return _alerts; } set { _alerts = value; if (value != null && value.Count > 0) { this.Alert.Code = value[0].Code; this.Alert.Title = value[0].Title; this.Alert.Message = value[0].Message; this.Alert.Level = value[0].Level; this.Alert.Sticky = value[0].Sticky; } else { this.Alert.Code = string.Empty; this.Alert.Title = string.Empty; this.Alert.Message = string.Empty; this.Alert.Level = string.Empty; this.Alert.Sticky = false; } } }
-        private List<Alert> _alerts = new List<Alert>();
-        public Alert Alert { get; set; }
+        private List<Alert> _alerts;
+        public Alert Alert { get; set; } = new Alert();
         public List<List<FieldsValue>> FieldsValues { get; set; } = new List<List<FieldsValue>>();
     }
 }

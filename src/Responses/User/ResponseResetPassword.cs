@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using BellaTo.UMKB;
 
 namespace BellaTo.Responses.User
 {

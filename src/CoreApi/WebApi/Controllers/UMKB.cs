@@ -15,6 +15,14 @@ namespace BellaTo.CoreApi.WebApi.Controllers
         private string URL_GetBelWhere;
         private string URL_GetSemantic;
         private string URL_GetSemanticNewBigID;
+        private string URL_GetSemanticList;
+        private string URL_GetSemanticListNewBigID;
+        private string URL_GetGraphsBetween;
+        private string URL_GetDescriptionsDB;
+        private string URL_GetVarcharDB;
+        private string URL_GetVarcharWhere;
+        private string URL_GetBooleanList;
+        private string URL_GetDoubleList;
 
         public UMKB(string ServerAddress)
         {
@@ -25,6 +33,14 @@ namespace BellaTo.CoreApi.WebApi.Controllers
             this.URL_GetBelWhere = ServerAddress + "/api/umkb/GetBelWhere";
             this.URL_GetSemantic = ServerAddress + "/api/umkb/getsemantic";
             this.URL_GetSemanticNewBigID = ServerAddress + "/api/umkb/getsemanticnewbigid";
+            this.URL_GetSemanticList = ServerAddress + "/api/umkb/getsemanticlist";
+            this.URL_GetSemanticListNewBigID = ServerAddress + "/api/umkb/getsemanticlistnewbigid";
+            this.URL_GetGraphsBetween = ServerAddress + "/api/umkb/GetGraphsBetween";
+            this.URL_GetDescriptionsDB = ServerAddress + "/api/umkb/GetDescriptionsDB";
+            this.URL_GetVarcharDB = ServerAddress + "/api/umkb/GetVarcharDB";
+            this.URL_GetVarcharWhere = ServerAddress + "/api/umkb/GetVarcharWhere";
+            this.URL_GetBooleanList = ServerAddress + "/api/umkb/GetBooleanList";
+            this.URL_GetDoubleList = ServerAddress + "/api/umkb/GetDoubleList";
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-using GARDELIAInterfaces.Responses;
+using UMKBInterfaces.Responses;
 
 
 
