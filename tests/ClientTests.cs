@@ -121,6 +121,7 @@ namespace BellaTo.Tests
 			var unreachable = new UMKB("http://127.0.0.1:" + FreePort());
 			Assert.Equal("500", unreachable.GetBelList(new RequestGetBelList { Lib = 1 }).Alert.Code);
 			Assert.Equal("500", unreachable.GetSemanticList(new SettingGraph()).Alert.Code);
+			Assert.Equal("500", new UMKB("not a url").CheckRights(new Permit()).Code);
 
 			var url = "http://127.0.0.1:" + FreePort() + "/";
 			using var listener = new HttpListener();

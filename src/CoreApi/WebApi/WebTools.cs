@@ -22,8 +22,8 @@ namespace BellaTo.CoreApi.WebApi
         }
 
         /// <summary>
-        /// Never throws for transport errors: any exception is caught and returned in Result, with
-        /// Answer set to its message.
+        /// Never throws: any exception, a malformed URL's included, is caught and returned in
+        /// Result, with Answer set to its message.
         /// </summary>
         public static async Task<Result> PostAsync(string url, string data)
         {
@@ -33,13 +33,13 @@ namespace BellaTo.CoreApi.WebApi
             // ContentLength must be the UTF-8 byte count, not the character count, or non-ASCII
             // text would be cut short or rejected.
             var dataBytes = Encoding.UTF8.GetBytes(data);
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
-            request.UserAgent = "C# UMKBNeedStaFF WebApi";
-            request.ContentLength = dataBytes.Length;
-            request.ContentType = "application/json";
-            request.Method = "POST";
             try
             {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                request.UserAgent = "C# UMKBNeedStaFF WebApi";
+                request.ContentLength = dataBytes.Length;
+                request.ContentType = "application/json";
+                request.Method = "POST";
                 // .Result blocks the calling thread until the stream is ready, so this method runs
                 // synchronously despite being async.
                 using (var requestBody = request.GetRequestStreamAsync().Result)
