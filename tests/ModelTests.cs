@@ -50,7 +50,7 @@ namespace BellaTo.Tests
 		public void FiltrTextsForQueries()
 		{
 #pragma warning disable CS0618
-			Assert.Equal("lib\\'a", FiltrFields.GetFiltrFieldsForceSet("lib'a").ToString());
+			Assert.Equal("`lib a`", FiltrFields.GetFiltrFieldsForceSet("lib a").ToString());
 #pragma warning restore CS0618
 			Assert.Equal("lib_a", FiltrFields.LibA.ToString());
 			Assert.Equal("IN", FiltrCondition.IN.ToString());
@@ -75,6 +75,14 @@ namespace BellaTo.Tests
 			Assert.Equal("403", shortNames.Alert.Code);
 			Assert.True(shortNames.Alert.Sticky);
 			Assert.Equal("404", moreNames.Alert.Code);
+			Assert.NotNull(JsonConvert.DeserializeObject<AlertsNameShort>("{\"alerts\":null}").Alert);
+
+			const string legacy = "{\"alerts\":[{\"Code\":\"404\"}]}";
+			Assert.Equal("404", JsonConvert.DeserializeObject<ResponseGetBooleanList>(legacy).Alert.Code);
+			Assert.Equal("404", JsonConvert.DeserializeObject<ResponseGetDateList>(legacy).Alert.Code);
+			Assert.Equal("404", JsonConvert.DeserializeObject<ResponseGetDoubleList>(legacy).Alert.Code);
+			Assert.Equal("404", JsonConvert.DeserializeObject<ResponseGetFilesList>(legacy).Alert.Code);
+			Assert.Equal("404", JsonConvert.DeserializeObject<ResponseGetValueList>(legacy).Alert.Code);
 		}
 	}
 }

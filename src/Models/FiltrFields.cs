@@ -119,9 +119,9 @@ namespace BellaTo.Models
         [Obsolete(message: "Метод для совместимости и будет удален в будущих релизах. Вместо него используйте статические поля или обратитесь к сопровождающему для добавления необходимого статического поля.", error: false)]
         public static FiltrFields GetFiltrFieldsForceSet(string value)
         {
-            // The caller's text is escaped with MySqlHelper.EscapeString before it is stored,
-            // since it ends up where a column name goes.
-            return new FiltrFields(MySqlHelper.EscapeString(value));
+            // The caller's text is quoted as an identifier before it is stored, since it ends up
+            // where a column name goes.
+            return new FiltrFields(new MySqlCommandBuilder().QuoteIdentifier(value));
         }
 
         public override string ToString()

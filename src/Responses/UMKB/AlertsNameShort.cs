@@ -20,8 +20,8 @@ namespace BellaTo.Responses.UMKB
             }
             set
             {
-                // A null value throws.
                 _alerts = value;
+                if (value == null) return;
                 this.Alert.Code = value.Code;
                 this.Alert.Title = value.Title;
                 this.Alert.Message = value.Message;
