@@ -1,15 +1,25 @@
 using UMKBInterfaces.Responses;
+
+
+
 namespace BellaTo.Responses
 {
     /// <summary>
-    /// Kept only for older callers. New code for GenerateUserByAuthkey uses
-    /// ResponseGenerateUserByAuthkey.
+    /// Pairs an alert with a payload; both properties are settable and start null until a caller
+    /// fills them.
     /// </summary>
-    [Obsolete("Класс устарел и будет удален в будущих релизах. Для контроллера GenerateUserByAuthkey используется другой класс ответа: BellaTo.Responses.Billing.Auth.ResponseGenerateUserByAuthkey")]
-    public class ResponseAlertData<T>
-        where T : IResponseData
+    public class ResponseAlertData
     {
-        public Alert? alert { get; set; }
-        public T? data { get; set; }
-    }
-}
+
+
+
+        public Alert alert { get; set; }
+        public IResponseData data { get; set; }
+
+
+
+    }//end class ResponseAlertData
+
+
+
+}//end namespace BellaTo.Responses
