@@ -11,7 +11,7 @@ namespace BellaTo
 		public static int Combine(int x, int y) 
 		{
 			// Shifts y left one bit and XORs it with x, e.g. x=3, y=5 gives 10 ^ 3 = 9.
-			return (int)(((long)y << 1) ^ x);
+			return (y << 1) ^ x;
 		}
 
 		public static int Combine(params int[] args)
