@@ -62,9 +62,6 @@ namespace BellaTo.CoreApi.WebApi
                 result.Answer = ex.Message;
                 result.Exception = ex;
             }
-            finally
-            {
-            }
             return result;
         }
     }
